@@ -8,7 +8,7 @@ using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
 namespace UserModule_SELNEMEX
 {
-    public class UserModuleClass_SELNEMEX : SplusObject
+    public partial class UserModuleClass_SELNEMEX : SplusObject
     {
         static CCriticalSection g_criticalSection = new CCriticalSection();
         

@@ -1,0 +1,36 @@
+using Xunit;
+
+public class SelnemexTests
+{
+    readonly Output output = new Output();
+
+    Crestron.Logos.SplusObjects.SplusObject Start()
+    {
+        return Host.Start( "SELNEMEX", new[] { "USERNAME__DOLLAR__=operator", "PASSWORD__DOLLAR__=pw1" }, output.Print );
+    }
+
+    [Fact]
+    public void StartUpFillsAuthFromUserNameAndPassword()
+    {
+        var module = Start();
+        Assert.Equal( "operator:pw1", Host.Field( module, "AUTH__DOLLAR__" ).ToString() );
+        Assert.Contains( "Starting Up GarriLia Syberio Serial Module...", output.Lines );
+    }
+
+    [Fact]
+    public void PushSendsItsOwnCommandFramed()
+    {
+        var module = Start();
+        Assert.True( Host.Press( module, "RECORDSCHEDULE_EN_16" ) );
+        Assert.Equal( new[] { @"SERIAL_COMMAND = recordschedule_en_16\r\n" },
+            System.Array.FindAll( output.Lines, l => l.StartsWith( "SERIAL_COMMAND" ) ) );
+    }
+
+    [Fact]
+    public void MenuReleaseSendsNothing()
+    {
+        var module = Start();
+        ( (Crestron.Logos.SplusObjects.DigitalInput)Host.Field( module, "MENU" ) ).Release();
+        Assert.DoesNotContain( output.Lines, l => l.StartsWith( "SERIAL_COMMAND" ) );
+    }
+}
