@@ -12,6 +12,7 @@ public static class Host
     public static readonly Dictionary<string, Type> Modules = new Dictionary<string, Type>
     {
         ["SELNEMEX"] = typeof( UserModule_SELNEMEX.UserModuleClass_SELNEMEX ),
+        ["BRILARIO"] = typeof( UserModule_BRILARIO.UserModuleClass_BRILARIO ),
     };
 
     public static int Main( string[] args )

@@ -11,7 +11,7 @@ namespace UserModule_BRILARIO
             ushort I = 0;
             
             CrestronString STRQUERY;
-            STRQUERY  = new CrestronString( 64, this );
+            STRQUERY  = new CrestronString( 200, this );
             
             CrestronString STRDATA;
             STRDATA  = new CrestronString( 200, this );
@@ -33,7 +33,7 @@ namespace UserModule_BRILARIO
             __context__.SourceCodeLine = 317;
             Trace( "(SendIPCOMMAND: Connection Status: {0:d}\r\n", (object)(G_CONNECTIONSTATUS)) ;
             __context__.SourceCodeLine = 321;
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( Functions.BoolToInt ( 1 == Functions.BoolToInt ( G_SOCKETSTATUS != 2 ) ) )) && Functions.TestForTrue  ( Functions.BoolToInt ( 1 == Functions.BoolToInt ( EXITINDEX < 10 ) ))) ) ) 
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( Functions.BoolToInt ( 1 == Functions.BoolToInt ( G_SOCKETSTATUS != 2 ) ) ) && Functions.TestForTrue  ( Functions.BoolToInt ( 1 == Functions.BoolToInt ( EXITINDEX < 10 ) )))) ) ) 
                 {
                 __context__.SourceCodeLine = 322;
                 Functions.Delay (  (int) ( 20 ) ) ; 

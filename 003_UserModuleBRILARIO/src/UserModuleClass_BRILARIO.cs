@@ -176,6 +176,14 @@ namespace UserModule_BRILARIO
         const uint RECORDSCHEDULE_EN_15__DigitalInput__ = 165;
         const uint RECORDSCHEDULE_DIS_16__DigitalInput__ = 166;
         const uint RECORDSCHEDULE_EN_16__DigitalInput__ = 167;
+        const uint PLAY_O__DigitalOutput__ = 0;
+        const uint PWR__DigitalOutput__ = 1;
+        const uint RECORD__DigitalOutput__ = 2;
+        const uint S__DigitalOutput__ = 3;
+        const uint EVENT_PAGE_NUMBER__AnalogSerialOutput__ = 0;
+        const uint EVENT_TIME__AnalogSerialOutput__ = 1;
+        const uint EVENT_TYPE__AnalogSerialOutput__ = 2;
+        const uint EVENT_CAMERANAME__AnalogSerialOutput__ = 3;
         const uint HTTP_PORT_PARAM__Parameter__ = 10;
         const uint DEVICE_IP__DOLLAR____Parameter__ = 11;
         const uint USERNAME__DOLLAR____Parameter__ = 12;
@@ -349,6 +357,14 @@ namespace UserModule_BRILARIO
         Crestron.Logos.SplusObjects.DigitalInput RECORDSCHEDULE_EN_15;
         Crestron.Logos.SplusObjects.DigitalInput RECORDSCHEDULE_DIS_16;
         Crestron.Logos.SplusObjects.DigitalInput RECORDSCHEDULE_EN_16;
+        Crestron.Logos.SplusObjects.DigitalOutput PLAY_O;
+        Crestron.Logos.SplusObjects.DigitalOutput PWR;
+        Crestron.Logos.SplusObjects.DigitalOutput RECORD;
+        Crestron.Logos.SplusObjects.DigitalOutput S;
+        Crestron.Logos.SplusObjects.AnalogOutput EVENT_PAGE_NUMBER;
+        Crestron.Logos.SplusObjects.StringOutput EVENT_TIME;
+        Crestron.Logos.SplusObjects.StringOutput EVENT_TYPE;
+        Crestron.Logos.SplusObjects.StringOutput EVENT_CAMERANAME;
         SplusTcpClient CLIENT;
         UShortParameter HTTP_PORT_PARAM;
         StringParameter DEVICE_IP__DOLLAR__;
@@ -359,5 +375,23 @@ namespace UserModule_BRILARIO
         short G_SOCKETSTATUS = 0;
         CrestronString AUTH__DOLLAR__;
         SplusNVRAM _SplusNVRAM = null;
+        SplusWaitLabel __SPLS_TMPVAR__WAITLABEL_1___5 = new SplusWaitLabel();
+        SplusWaitLabel __SPLS_TMPVAR__WAITLABEL_2___5 = new SplusWaitLabel();
+        
+        public override void LogosSimplSharpInitialize()
+        {
+            
+            
+        }
+        
+        public UserModuleClass_BRILARIO ( string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
+        [SplusStructAttribute(-1, true, false)]
+        public class SplusNVRAM : SplusStructureBase
+        {
+        
+            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) {}
+            
+        }
     }
 }

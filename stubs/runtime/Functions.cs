@@ -4,7 +4,7 @@ using System.Threading;
 
 namespace Crestron.Logos.SplusObjects
 {
-    public static partial class Functions
+    public static class Functions
     {
         public static bool TestForTrue( int value ) { return value != 0; }
         public static int BoolToInt( bool value ) { return value ? 1 : 0; }
@@ -20,5 +20,16 @@ namespace Crestron.Logos.SplusObjects
 
         public static int Length( CrestronString text ) { return text.ToString().Length; }
         public static void ClearBuffer( CrestronString buffer ) { buffer.UpdateValue( "" ); }
+
+        /// <summary>Starts connecting the client; negative when it cannot start.</summary>
+        public static int SocketConnectClient( SplusTcpClient client, CrestronString address, ushort port, ushort reconnect )
+        {
+            return client.Connect( address.ToString(), port );
+        }
+
+        public static int SocketDisconnectClient( SplusTcpClient client ) { return client.Disconnect(); }
+
+        /// <summary>Sends the text; the count of bytes sent, negative when not connected.</summary>
+        public static int SocketSend( SocketInfo socket, CrestronString data ) { return socket.Send( data.ToString() ); }
     }
 }

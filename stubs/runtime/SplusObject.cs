@@ -53,6 +53,12 @@ namespace Crestron.Logos.SplusObjects
         public void PopulateCustomAttributeList( bool __unused__ ) {}
     }
 
+    /// <summary>A label that a module's waits are named by; the modules only initialize it.</summary>
+    public class SplusWaitLabel
+    {
+        public void Initialize() {}
+    }
+
     [AttributeUsage( AttributeTargets.Class )]
     public class SplusStructAttribute : Attribute
     {
