@@ -11,6 +11,7 @@ public static class Host
 {
     public static readonly Dictionary<string, Type> Modules = new Dictionary<string, Type>
     {
+        ["SYBERIO_IP_CAMERA"] = typeof( UserModule_SYBERIO_IP_CAMERA.UserModuleClass_SYBERIO_IP_CAMERA ),
         ["SELNEMEX"] = typeof( UserModule_SELNEMEX.UserModuleClass_SELNEMEX ),
         ["BRILARIO"] = typeof( UserModule_BRILARIO.UserModuleClass_BRILARIO ),
     };

@@ -14,14 +14,13 @@ public class Output
 
     public string[] Lines { get { lock ( lines ) return lines.ToArray(); } }
 
-    /// <summary>Waits until a line contains text, and returns it.</summary>
-    public string WaitFor( string text, int seconds = 10 )
+    /// <summary>Waits until count lines contain text.</summary>
+    public void WaitFor( string text, int count = 1 )
     {
         var clock = Stopwatch.StartNew();
-        while ( clock.Elapsed.TotalSeconds < seconds )
+        while ( clock.Elapsed.TotalSeconds < 10 )
         {
-            var line = Lines.FirstOrDefault( l => l.Contains( text ) );
-            if ( line != null ) return line;
+            if ( Lines.Count( l => l.Contains( text ) ) >= count ) return;
             Thread.Sleep( 20 );
         }
         throw new Xunit.Sdk.XunitException( "no line with '" + text + "' in:\n" + string.Join( "\n", Lines ) );

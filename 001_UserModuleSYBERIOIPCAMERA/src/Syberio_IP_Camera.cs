@@ -128,7 +128,7 @@ namespace UserModule_SYBERIO_IP_CAMERA
             __context__.SourceCodeLine = 174;
             G_CONNECTIONSTATUS = (short)Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTP_PORT.Value ), (ushort)( 0 )) ; 
             __context__.SourceCodeLine = 178;
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SERVERSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( WAITFORRESPONSE < 10 ) ) ) ) )) 
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SOCKETSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( WAITFORRESPONSE < 10 ) ) ) ) )) 
                 { 
                 __context__.SourceCodeLine = 179;
                 Functions.Delay (  (int) ( 20 ) ) ; 
@@ -188,7 +188,7 @@ namespace UserModule_SYBERIO_IP_CAMERA
             __context__.SourceCodeLine = 212;
             G_CONNECTIONSTATUS = (short)Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTP_PORT.Value ), (ushort)( 0 )) ; 
             __context__.SourceCodeLine = 216;
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SERVERSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( WAITFORRESPONSE < 10 ) ) ) ) )) 
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SOCKETSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( WAITFORRESPONSE < 10 ) ) ) ) )) 
                 { 
                 __context__.SourceCodeLine = 217;
                 Functions.Delay (  (int) ( 20 ) ) ; 
@@ -286,7 +286,7 @@ namespace UserModule_SYBERIO_IP_CAMERA
             __context__.SourceCodeLine = 272;
             G_CONNECTIONSTATUS = (short)Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTP_PORT.Value ), (ushort)( 0 )) ; 
             __context__.SourceCodeLine = 275;
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SERVERSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( WAITFORRESPONSE < 10 ) ) ) ) )) 
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SOCKETSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( WAITFORRESPONSE < 10 ) ) ) ) )) 
                 { 
                 __context__.SourceCodeLine = 276;
                 Functions.Delay (  (int) ( 20 ) ) ; 
@@ -344,7 +344,7 @@ namespace UserModule_SYBERIO_IP_CAMERA
             __context__.SourceCodeLine = 306;
             G_CONNECTIONSTATUS = (short)Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTP_PORT.Value ), (ushort)( 0 )) ; 
             __context__.SourceCodeLine = 309;
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SERVERSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( WAITFORRESPONSE < 10 ) ) ) ) )) 
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SOCKETSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( WAITFORRESPONSE < 10 ) ) ) ) )) 
                 { 
                 __context__.SourceCodeLine = 310;
                 Functions.Delay (  (int) ( 20 ) ) ; 
@@ -405,9 +405,9 @@ namespace UserModule_SYBERIO_IP_CAMERA
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             __context__.SourceCodeLine = 343;
-            STOPLISTENINGSERVER ( __context__ ) ; 
-            __context__.SourceCodeLine = 344;
             STOPMOTIONDETECTION ( __context__ ) ; 
+            __context__.SourceCodeLine = 344;
+            STOPLISTENINGSERVER ( __context__ ) ; 
             
         
         }
@@ -445,9 +445,9 @@ object INPUTSTOP_OnPush_3 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 355;
-        STOPLISTENINGSERVER ( __context__ ) ; 
-        __context__.SourceCodeLine = 356;
         STOPINPUTTRIGGER ( __context__ ) ; 
+        __context__.SourceCodeLine = 356;
+        STOPLISTENINGSERVER ( __context__ ) ; 
         
     
     }

@@ -31,5 +31,12 @@ namespace Crestron.Logos.SplusObjects
 
         /// <summary>Sends the text; the count of bytes sent, negative when not connected.</summary>
         public static int SocketSend( SocketInfo socket, CrestronString data ) { return socket.Send( data.ToString() ); }
+
+        public static int SocketServerStartListen( SplusTcpServer server, CrestronString address, ushort port )
+        {
+            return server.Listen( address.ToString(), port );
+        }
+
+        public static int SocketServerStopListen( SplusTcpServer server ) { return server.StopListen(); }
     }
 }

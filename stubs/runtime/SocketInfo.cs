@@ -136,4 +136,62 @@ namespace Crestron.Logos.SplusObjects
             return 0;
         }
     }
+
+    public class SplusTcpServer : SocketInfo
+    {
+        TcpListener listener;
+
+        public SplusTcpServer( int size, SplusObject owner ) : base( size, owner ) {}
+
+        /// <summary>Listens on the port for one connection at a time from the address; when the peer
+        /// leaves, waits for the next. 0 if it listens already, -1 if the port cannot be had.</summary>
+        internal int Listen( string address, ushort port )
+        {
+            TcpListener started;
+            string peer;
+            lock ( this )
+            {
+                if ( listener != null ) return 0;
+                try
+                {
+                    peer = ResolveHostName( address );
+                    started = new TcpListener( IPAddress.Any, port );
+                    started.Start();
+                }
+                catch ( System.Exception e ) when ( e is SocketException || e is System.ArgumentException ) { return -1; }
+                listener = started;
+            }
+            new Thread( () =>
+            {
+                SetStatus( 1 );
+                try
+                {
+                    while ( true )
+                    {
+                        var tcp = started.AcceptTcpClient();
+                        if ( ( (IPEndPoint)tcp.Client.RemoteEndPoint ).Address.MapToIPv4().ToString() == peer ) Serve( tcp, 1 );
+                        else tcp.Close();
+                    }
+                }
+                catch ( SocketException ) {}
+                catch ( System.ObjectDisposedException ) {}
+            } ) { IsBackground = true }.Start();
+            return 0;
+        }
+
+        /// <summary>Stops listening and drops the connection; -1 if it was not listening.</summary>
+        internal int StopListen()
+        {
+            TcpListener stopped;
+            lock ( this )
+            {
+                stopped = listener;
+                listener = null;
+            }
+            if ( stopped == null ) return -1;
+            stopped.Stop();
+            if ( !Drop( connection, 0 ) ) SetStatus( 0 );
+            return 0;
+        }
+    }
 }
