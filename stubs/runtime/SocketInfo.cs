@@ -154,7 +154,7 @@ namespace Crestron.Logos.SplusObjects
                 if ( listener != null ) return 0;
                 try
                 {
-                    peer = ResolveHostName( address );
+                    peer = Crestron.SimplSharp.InitialParametersClass.ResolveHostName( address );
                     started = new TcpListener( IPAddress.Any, port );
                     started.Start();
                 }
