@@ -102,6 +102,29 @@ public class CameraTests
     }
 
     [Fact]
+    public void ServerStoppedWhileACameraWaitsListensAgain()
+    {
+        using var camera = new Device();
+        var module = Start( camera.Port );
+        Host.Press( module, "MOTIONSTART" );
+        camera.NextRequest();
+        output.WaitFor( "(SocketDisconnect Client)" );
+        using var waiting = new TcpClient( "127.0.0.1", listeningPort );
+        waiting.GetStream().Write( Encoding.ASCII.GetBytes( "GET /test.cgi?Message=motion HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n" ) );
+        output.WaitFor( "MOTION = 1" );
+        Host.Press( module, "MOTIONSTOP" );
+        camera.NextRequest();
+        output.WaitFor( "(SocketDisconnect Server)" );
+        output.WaitFor( "(SocketDisconnect Client)", 2 );
+        output.WaitFor( "MOTION = 0" );
+        Host.Press( module, "MOTIONSTART" );
+        camera.NextRequest();
+        output.WaitFor( "(SocketDisconnect Client)", 3 );
+        Notify( "input1_0" );
+        output.WaitFor( "INPUT = 1" );
+    }
+
+    [Fact]
     public void CameraThatDoesNotAnswerLeavesMotionInactive()
     {
         var module = Start( Device.FreePort() );

@@ -52,6 +52,7 @@ public sealed class Device : IDisposable
         }
         catch ( SocketException ) {}
         catch ( ObjectDisposedException ) {}
+        catch ( InvalidOperationException ) {}
     }
 
     public void Dispose() { listener.Stop(); }

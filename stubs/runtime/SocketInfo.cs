@@ -175,6 +175,7 @@ namespace Crestron.Logos.SplusObjects
                 }
                 catch ( SocketException ) {}
                 catch ( System.ObjectDisposedException ) {}
+                catch ( System.InvalidOperationException ) {}
             } ) { IsBackground = true }.Start();
             return 0;
         }
