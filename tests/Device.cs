@@ -2,11 +2,10 @@ using System;
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using Xunit;
 
-/// <summary>A device for the tests: listens on a loopback port, keeps each request and answers HTTP 200.</summary>
+/// <summary>A device for the tests: listens on a loopback port, answers each request as the device stand-in does and keeps it.</summary>
 public sealed class Device : IDisposable
 {
     readonly TcpListener listener;
@@ -40,14 +39,7 @@ public sealed class Device : IDisposable
             while ( true )
             {
                 using var client = listener.AcceptTcpClient();
-                var stream = client.GetStream();
-                var request = new StringBuilder();
-                var buffer = new byte[4096];
-                int count;
-                while ( !request.ToString().Contains( "\r\n\r\n" ) && ( count = stream.Read( buffer ) ) > 0 )
-                    request.Append( Encoding.ASCII.GetString( buffer, 0, count ) );
-                requests.Add( request.ToString() );
-                stream.Write( Encoding.ASCII.GetBytes( "HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nOK" ) );
+                requests.Add( HttpExchange.Answer( client.GetStream() ) );
             }
         }
         catch ( SocketException ) {}

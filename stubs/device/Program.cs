@@ -38,15 +38,25 @@ new Thread( () =>
 while ( true )
 {
     using var client = listener.AcceptTcpClient();
-    var stream = client.GetStream();
-    var request = new StringBuilder();
-    var buffer = new byte[4096];
-    int count;
-    while ( !request.ToString().Contains( "\r\n\r\n" ) && ( count = stream.Read( buffer ) ) > 0 )
-        request.Append( Encoding.Latin1.GetString( buffer, 0, count ) );
-    Console.WriteLine( request.ToString().TrimEnd() );
+    var request = HttpExchange.Answer( client.GetStream() );
+    Console.WriteLine( request.TrimEnd() );
     Console.WriteLine();
-    var url = Regex.Match( request.ToString(), @"HttpUrl=(http://[^\s&]+)" );
+    var url = Regex.Match( request, @"HttpUrl=(http://[^\s&]+)" );
     if ( url.Success ) notify = new Uri( url.Groups[1].Value );
-    stream.Write( Encoding.ASCII.GetBytes( "HTTP/1.1 200 OK\r\nContent-Length: 2\r\nConnection: close\r\n\r\nOK" ) );
+}
+
+/// <summary>The device's side of one HTTP exchange, which the tests' device shares.</summary>
+public static class HttpExchange
+{
+    /// <summary>Reads a request up to its blank line, answers it with a short HTTP 200 reply and returns it.</summary>
+    public static string Answer( Stream stream )
+    {
+        var request = new StringBuilder();
+        var buffer = new byte[4096];
+        int count;
+        while ( !request.ToString().Contains( "\r\n\r\n" ) && ( count = stream.Read( buffer ) ) > 0 )
+            request.Append( Encoding.Latin1.GetString( buffer, 0, count ) );
+        stream.Write( Encoding.ASCII.GetBytes( "HTTP/1.1 200 OK\r\nContent-Length: 2\r\nConnection: close\r\n\r\nOK" ) );
+        return request.ToString();
+    }
 }
