@@ -41,7 +41,9 @@ public class CameraTests
     {
         using var camera = new Device();
         var module = Start( camera.Port );
+        var clock = System.Diagnostics.Stopwatch.StartNew();
         Host.Press( module, "MOTIONSTART" );
+        Assert.True( clock.Elapsed.TotalSeconds < 2, "waited " + clock.Elapsed );
         Assert.StartsWith( "GET http://127.0.0.1:" + camera.Port + "/wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEn=1&camera=3&HttpUrl=http://127.0.0.1:" +
             listeningPort + "/test.cgi&username=admin&password=pw HTTP/1.1\r\nHost: 127.0.0.1\r\n", camera.NextRequest() );
         output.WaitFor( "(SocketReceive Client): Receive buffer: HTTP/1.1 200 OK" );
@@ -95,7 +97,7 @@ public class CameraTests
             requests[i++] = camera.NextRequest();
             output.WaitFor( "(SocketDisconnect Client)", i );
         }
-        Assert.Contains( "MotionDetectionHttpNotify.cgi?M_NotifyEN=0&", requests[2] );
+        Assert.Contains( "MotionDetectionHttpNotify.cgi?M_NotifyEn=0&", requests[2] );
         Assert.Contains( "InputTriggerHttpNotify.cgi?I_NotifyEn=0&", requests[3] );
         Assert.Contains( "Stopping Listening Server", output.Lines );
         Assert.Throws<SocketException>( () => Notify( "input1_1" ) );

@@ -296,7 +296,7 @@ namespace UserModule_SYBERIO_IP_CAMERA
                 } 
             
             __context__.SourceCodeLine = 281;
-            MakeString ( TEMPLATESTRING , "http://{0}:{1:d}/wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEN=0&camera={2}&HttpUrl=http://{3}:{4:d}/test.cgi&username={5}&password={6}", DEVICE_IP__DOLLAR__ , (ushort)( HTTP_PORT.Value ), CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , (ushort)( LISTENINGPORT ), USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
+            MakeString ( TEMPLATESTRING , "http://{0}:{1:d}/wps-cgi/MotionDetectionHttpNotify.cgi?M_NotifyEn=0&camera={2}&HttpUrl=http://{3}:{4:d}/test.cgi&username={5}&password={6}", DEVICE_IP__DOLLAR__ , (ushort)( HTTP_PORT.Value ), CAMERA_NUM__DOLLAR__ , CONTROLLER_IP__DOLLAR__ , (ushort)( LISTENINGPORT ), USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 282;
             MakeString ( TEMPLATESTRING2 , "GET {0} HTTP/1.1\r\nHost: {1}\r\nAccept: */*\r\nAccept-Encoding: deflate, gzip\r\n\r\n", TEMPLATESTRING , DEVICE_IP__DOLLAR__ ) ; 
             __context__.SourceCodeLine = 283;
