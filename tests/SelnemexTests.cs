@@ -17,12 +17,14 @@ public class SelnemexTests
         Assert.Contains( "Starting Up GarriLia Syberio Serial Module...", output.Lines );
     }
 
-    [Fact]
-    public void PushSendsItsOwnCommandFramed()
+    [Theory]
+    [InlineData( "RECORDSCHEDULE_EN_16", "recordschedule_en_16" )]
+    [InlineData( "LISTOFF", "listoff" )]
+    public void PushSendsItsOwnCommandFramedOnce( string input, string command )
     {
         var module = Start();
-        Assert.True( Host.Press( module, "RECORDSCHEDULE_EN_16" ) );
-        Assert.Equal( new[] { @"SERIAL_COMMAND = recordschedule_en_16\r\n" },
+        Assert.True( Host.Press( module, input ) );
+        Assert.Equal( new[] { "SERIAL_COMMAND = ", "SERIAL_COMMAND = " + command + @"\r\n" },
             System.Array.FindAll( output.Lines, l => l.StartsWith( "SERIAL_COMMAND" ) ) );
     }
 

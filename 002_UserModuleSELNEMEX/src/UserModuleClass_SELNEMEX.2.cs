@@ -624,7 +624,7 @@ namespace UserModule_SELNEMEX
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 482;
-                SENDSERIALCOMMAND ( __context__ , "o" + "f" + "f" ) ; 
+                SENDSERIALCOMMAND ( __context__ , "l" + "i" + "s" + "t" + "o" + "f" + "f" ) ; 
                 
                 
             }

@@ -360,8 +360,6 @@ namespace UserModule_SELNEMEX
             MakeString (  SERIAL_COMMAND , "{0}\r\n", CMD ) ; 
             __context__.SourceCodeLine = 312;
             Trace( "(SendSerialCommand) Sending Command: {0}\r\n", CMD ) ; 
-            __context__.SourceCodeLine = 316;
-            SERIAL_COMMAND  .UpdateValue ( CMD + "\r\n"  ) ; 
             __context__.SourceCodeLine = 318;
             Functions.Delay ( (int) ( 50 ) ) ; 
             

@@ -1,5 +1,6 @@
 // Stand-in for the processor's runtime: strings, signals and parameters. Push, Release and the
-// parameters' setters are the host's side; an output tells its owner's OutputChanged when its value changes.
+// parameters' setters are the host's side; an output tells its owner's OutputChanged when its value changes,
+// a string output at each update, as a serial signal sends each string that it is given.
 using System;
 using System.Collections.Generic;
 
@@ -44,9 +45,8 @@ namespace Crestron.Logos.SplusObjects
 
         protected override void Store( string text )
         {
-            string before = ToString();
             base.Store( text );
-            if ( ToString() != before ) owner.OutputChanged?.Invoke( this, ToString() );
+            owner.OutputChanged?.Invoke( this, ToString() );
         }
     }
 
