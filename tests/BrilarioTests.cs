@@ -19,13 +19,15 @@ public class BrilarioTests
         Assert.Equal( new[] { "Starting Up GarriLia Syberio IP Module...", "Http port set to 8080" }, output.Lines );
     }
 
-    [Fact]
-    public void PushSendsItsCommandToTheRecorderAndTracesTheReply()
+    [Theory]
+    [InlineData( "RECORDSCHEDULE_EN_16", "recordschedule_en_16" )]
+    [InlineData( "LISTOFF", "listoff" )]
+    public void PushSendsItsCommandToTheRecorderAndTracesTheReply( string input, string command )
     {
         using var recorder = new Device();
         var module = Start( recorder.Port );
-        Host.Press( module, "RECORDSCHEDULE_EN_16" );
-        Assert.Equal( "GET /wps-cgi/RemoteControl.cgi?Cmd=recordschedule_en_16&Status=PressandRelease HTTP/1.1\r\n" +
+        Host.Press( module, input );
+        Assert.Equal( "GET /wps-cgi/RemoteControl.cgi?Cmd=" + command + "&Status=PressandRelease HTTP/1.1\r\n" +
             "Host: 127.0.0.1\r\nAuthorization: Basic admin:pw\r\nUser-Agent: APP\r\n\r\n", recorder.NextRequest() );
         output.WaitFor( "(SocketReceive): Receive buffer: HTTP/1.1 200 OK" );
         output.WaitFor( "(SOCKETRECEIVE): Disconnection Status: 0" );

@@ -479,7 +479,7 @@ namespace UserModule_BRILARIO
             {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
             __context__.SourceCodeLine = 501;
-            SENDIPCOMMAND (  __context__ , "off") ; 
+            SENDIPCOMMAND (  __context__ , "listoff") ; 
             
             }
         catch(Exception e) { ObjectCatchHandler(e); }
