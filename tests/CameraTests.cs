@@ -15,11 +15,16 @@ public class CameraTests
             "CONNECTION_METHOD=" + connectionMethod }, output.Print );
     }
 
-    /// <summary>Sends the module's listening server what the camera sends when its detector fires.</summary>
+    /// <summary>What the camera sends the module's listening server when its detector fires.</summary>
+    static byte[] Notification( string message )
+    {
+        return Encoding.ASCII.GetBytes( "GET /test.cgi?Message=" + message + " HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n" );
+    }
+
     void Notify( string message )
     {
         using var camera = new TcpClient( "127.0.0.1", listeningPort );
-        camera.GetStream().Write( Encoding.ASCII.GetBytes( "GET /test.cgi?Message=" + message + " HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n" ) );
+        camera.GetStream().Write( Notification( message ) );
     }
 
     [Theory]
@@ -112,7 +117,7 @@ public class CameraTests
         camera.NextRequest();
         output.WaitFor( "(SocketDisconnect Client)" );
         using var waiting = new TcpClient( "127.0.0.1", listeningPort );
-        waiting.GetStream().Write( Encoding.ASCII.GetBytes( "GET /test.cgi?Message=motion HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n" ) );
+        waiting.GetStream().Write( Notification( "motion" ) );
         output.WaitFor( "MOTION = 1" );
         Host.Press( module, "MOTIONSTOP" );
         camera.NextRequest();
