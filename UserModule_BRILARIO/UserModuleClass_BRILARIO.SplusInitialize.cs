@@ -12,47 +12,47 @@ namespace UserModule_BRILARIO
             AUTH__DOLLAR__  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 64, this );
             CLIENT  = new Crestron.Logos.SplusObjects.SplusTcpClient( 16384, this );
             
-            MENU = new Crestron.Logos.SplusObjects.DigitalInput( 0u, this );
-            m_DigitalInputList.Add( 0u, MENU );
+            MENU = new Crestron.Logos.SplusObjects.DigitalInput( MENU__DigitalInput__, this );
+            m_DigitalInputList.Add( MENU__DigitalInput__, MENU );
             
-            ESC = new Crestron.Logos.SplusObjects.DigitalInput( 1u, this );
-            m_DigitalInputList.Add( 1u, ESC );
+            ESC = new Crestron.Logos.SplusObjects.DigitalInput( ESC__DigitalInput__, this );
+            m_DigitalInputList.Add( ESC__DigitalInput__, ESC );
             
-            PLAY = new Crestron.Logos.SplusObjects.DigitalInput( 2u, this );
-            m_DigitalInputList.Add( 2u, PLAY );
+            PLAY = new Crestron.Logos.SplusObjects.DigitalInput( PLAY__DigitalInput__, this );
+            m_DigitalInputList.Add( PLAY__DigitalInput__, PLAY );
             
-            PREVIEW = new Crestron.Logos.SplusObjects.DigitalInput( 3u, this );
-            m_DigitalInputList.Add( 3u, PREVIEW );
+            PREVIEW = new Crestron.Logos.SplusObjects.DigitalInput( PREVIEW__DigitalInput__, this );
+            m_DigitalInputList.Add( PREVIEW__DigitalInput__, PREVIEW );
             
-            ZERO = new Crestron.Logos.SplusObjects.DigitalInput( 4u, this );
-            m_DigitalInputList.Add( 4u, ZERO );
+            ZERO = new Crestron.Logos.SplusObjects.DigitalInput( ZERO__DigitalInput__, this );
+            m_DigitalInputList.Add( ZERO__DigitalInput__, ZERO );
             
-            ONE = new Crestron.Logos.SplusObjects.DigitalInput( 5u, this );
-            m_DigitalInputList.Add( 5u, ONE );
+            ONE = new Crestron.Logos.SplusObjects.DigitalInput( ONE__DigitalInput__, this );
+            m_DigitalInputList.Add( ONE__DigitalInput__, ONE );
             
-            TWO = new Crestron.Logos.SplusObjects.DigitalInput( 6u, this );
-            m_DigitalInputList.Add( 6u, TWO );
+            TWO = new Crestron.Logos.SplusObjects.DigitalInput( TWO__DigitalInput__, this );
+            m_DigitalInputList.Add( TWO__DigitalInput__, TWO );
             
-            THREE = new Crestron.Logos.SplusObjects.DigitalInput( 7u, this );
-            m_DigitalInputList.Add( 7u, THREE );
+            THREE = new Crestron.Logos.SplusObjects.DigitalInput( THREE__DigitalInput__, this );
+            m_DigitalInputList.Add( THREE__DigitalInput__, THREE );
             
-            FOUR = new Crestron.Logos.SplusObjects.DigitalInput( 8u, this );
-            m_DigitalInputList.Add( 8u, FOUR );
+            FOUR = new Crestron.Logos.SplusObjects.DigitalInput( FOUR__DigitalInput__, this );
+            m_DigitalInputList.Add( FOUR__DigitalInput__, FOUR );
             
-            FIVE = new Crestron.Logos.SplusObjects.DigitalInput( 9u, this );
-            m_DigitalInputList.Add( 9u, FIVE );
+            FIVE = new Crestron.Logos.SplusObjects.DigitalInput( FIVE__DigitalInput__, this );
+            m_DigitalInputList.Add( FIVE__DigitalInput__, FIVE );
             
-            SIX = new Crestron.Logos.SplusObjects.DigitalInput( 10u, this );
-            m_DigitalInputList.Add( 10u, SIX );
+            SIX = new Crestron.Logos.SplusObjects.DigitalInput( SIX__DigitalInput__, this );
+            m_DigitalInputList.Add( SIX__DigitalInput__, SIX );
             
-            SEVEN = new Crestron.Logos.SplusObjects.DigitalInput( 11u, this );
-            m_DigitalInputList.Add( 11u, SEVEN );
+            SEVEN = new Crestron.Logos.SplusObjects.DigitalInput( SEVEN__DigitalInput__, this );
+            m_DigitalInputList.Add( SEVEN__DigitalInput__, SEVEN );
             
-            EIGHT = new Crestron.Logos.SplusObjects.DigitalInput( 12u, this );
-            m_DigitalInputList.Add( 12u, EIGHT );
+            EIGHT = new Crestron.Logos.SplusObjects.DigitalInput( EIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( EIGHT__DigitalInput__, EIGHT );
             
-            NINE = new Crestron.Logos.SplusObjects.DigitalInput( 13u, this );
-            m_DigitalInputList.Add( 13u, NINE );
+            NINE = new Crestron.Logos.SplusObjects.DigitalInput( NINE__DigitalInput__, this );
+            m_DigitalInputList.Add( NINE__DigitalInput__, NINE );
             
             LEFTARROW = new Crestron.Logos.SplusObjects.DigitalInput( LEFTARROW__DigitalInput__, this );
             m_DigitalInputList.Add( LEFTARROW__DigitalInput__, LEFTARROW );
@@ -516,17 +516,17 @@ namespace UserModule_BRILARIO
             RECORDSCHEDULE_EN_16 = new Crestron.Logos.SplusObjects.DigitalInput( RECORDSCHEDULE_EN_16__DigitalInput__, this );
             m_DigitalInputList.Add( RECORDSCHEDULE_EN_16__DigitalInput__, RECORDSCHEDULE_EN_16 );
             
-            HTTP_PORT_PARAM = new Crestron.Logos.SplusObjects.UShortParameter( 10u, this );
-            m_ParameterList.Add( 10u, HTTP_PORT_PARAM );
+            HTTP_PORT_PARAM = new Crestron.Logos.SplusObjects.UShortParameter( HTTP_PORT_PARAM__Parameter__, this );
+            m_ParameterList.Add( HTTP_PORT_PARAM__Parameter__, HTTP_PORT_PARAM );
             
-            DEVICE_IP__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( 11u, this );
-            m_ParameterList.Add( 11u, DEVICE_IP__DOLLAR__ );
+            DEVICE_IP__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( DEVICE_IP__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( DEVICE_IP__DOLLAR____Parameter__, DEVICE_IP__DOLLAR__ );
             
-            USERNAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( 12u, this );
-            m_ParameterList.Add( 12u, USERNAME__DOLLAR__ );
+            USERNAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( USERNAME__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( USERNAME__DOLLAR____Parameter__, USERNAME__DOLLAR__ );
             
-            PASSWORD__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( 13u, this );
-            m_ParameterList.Add( 13u, PASSWORD__DOLLAR__ );
+            PASSWORD__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( PASSWORD__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( PASSWORD__DOLLAR____Parameter__, PASSWORD__DOLLAR__ );
             
             PLAY_O = new Crestron.Logos.SplusObjects.DigitalOutput( PLAY_O__DigitalOutput__, this );
             m_DigitalOutputList.Add( PLAY_O__DigitalOutput__, PLAY_O );

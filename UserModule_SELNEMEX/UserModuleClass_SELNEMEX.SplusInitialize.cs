@@ -46,57 +46,47 @@ namespace UserModule_SELNEMEX
             // Digital index 0 is also used by SERIAL_COMMAND further down. There is no clash
             // because digital inputs, string outputs and parameters each go into their own list,
             // and an index only has to be unique within its own list.
-            MENU = new Crestron.Logos.SplusObjects.DigitalInput( 0, this );
+            MENU = new Crestron.Logos.SplusObjects.DigitalInput( MENU__DigitalInput__, this );
             // The key passed to Add matches the index given to the constructor; keep the two equal
             // for every input, since the list is keyed by that number and the input carries the
             // same number.
-            m_DigitalInputList.Add( 0, MENU );
+            m_DigitalInputList.Add( MENU__DigitalInput__, MENU );
             
-            // ESC through SEVEN take consecutive literal indices 1 to 11, directly after MENU. A
-            // new input placed among them has to shift every later literal, or two inputs would
-            // share a key.
-            ESC = new Crestron.Logos.SplusObjects.DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, ESC );
+            ESC = new Crestron.Logos.SplusObjects.DigitalInput( ESC__DigitalInput__, this );
+            m_DigitalInputList.Add( ESC__DigitalInput__, ESC );
             
-            PLAY = new Crestron.Logos.SplusObjects.DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, PLAY );
+            PLAY = new Crestron.Logos.SplusObjects.DigitalInput( PLAY__DigitalInput__, this );
+            m_DigitalInputList.Add( PLAY__DigitalInput__, PLAY );
             
-            PREVIEW = new Crestron.Logos.SplusObjects.DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, PREVIEW );
+            PREVIEW = new Crestron.Logos.SplusObjects.DigitalInput( PREVIEW__DigitalInput__, this );
+            m_DigitalInputList.Add( PREVIEW__DigitalInput__, PREVIEW );
             
-            // For the ten digit inputs the index is the digit plus 4, so ZERO is 4 and SEVEN is
-            // 11, and the handler suffix follows the same rule (ZERO_OnPush_4, SEVEN_OnPush_11).
-            // EIGHT and NINE keep that handler pattern (12 and 13), but their indices come from
-            // named constants.
-            ZERO = new Crestron.Logos.SplusObjects.DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, ZERO );
+            // For the ten digit inputs the index is the digit plus 4, so ZERO is 4 and NINE is
+            // 13, and the handler suffix follows the same rule (ZERO_OnPush_4, NINE_OnPush_13).
+            ZERO = new Crestron.Logos.SplusObjects.DigitalInput( ZERO__DigitalInput__, this );
+            m_DigitalInputList.Add( ZERO__DigitalInput__, ZERO );
             
-            ONE = new Crestron.Logos.SplusObjects.DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, ONE );
+            ONE = new Crestron.Logos.SplusObjects.DigitalInput( ONE__DigitalInput__, this );
+            m_DigitalInputList.Add( ONE__DigitalInput__, ONE );
             
-            TWO = new Crestron.Logos.SplusObjects.DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, TWO );
+            TWO = new Crestron.Logos.SplusObjects.DigitalInput( TWO__DigitalInput__, this );
+            m_DigitalInputList.Add( TWO__DigitalInput__, TWO );
             
-            THREE = new Crestron.Logos.SplusObjects.DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, THREE );
+            THREE = new Crestron.Logos.SplusObjects.DigitalInput( THREE__DigitalInput__, this );
+            m_DigitalInputList.Add( THREE__DigitalInput__, THREE );
             
-            FOUR = new Crestron.Logos.SplusObjects.DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, FOUR );
+            FOUR = new Crestron.Logos.SplusObjects.DigitalInput( FOUR__DigitalInput__, this );
+            m_DigitalInputList.Add( FOUR__DigitalInput__, FOUR );
             
-            FIVE = new Crestron.Logos.SplusObjects.DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, FIVE );
+            FIVE = new Crestron.Logos.SplusObjects.DigitalInput( FIVE__DigitalInput__, this );
+            m_DigitalInputList.Add( FIVE__DigitalInput__, FIVE );
             
-            SIX = new Crestron.Logos.SplusObjects.DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, SIX );
+            SIX = new Crestron.Logos.SplusObjects.DigitalInput( SIX__DigitalInput__, this );
+            m_DigitalInputList.Add( SIX__DigitalInput__, SIX );
             
-            // SEVEN is the last input with a literal index (11); every input after it takes its
-            // index from a named constant.
-            SEVEN = new Crestron.Logos.SplusObjects.DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, SEVEN );
+            SEVEN = new Crestron.Logos.SplusObjects.DigitalInput( SEVEN__DigitalInput__, this );
+            m_DigitalInputList.Add( SEVEN__DigitalInput__, SEVEN );
             
-            // From EIGHT on, one named constant supplies both the constructor index and the list
-            // key. Changing the constant therefore moves both together, which keeps the input's
-            // own number and its key in step.
             EIGHT = new Crestron.Logos.SplusObjects.DigitalInput( EIGHT__DigitalInput__, this );
             m_DigitalInputList.Add( EIGHT__DigitalInput__, EIGHT );
             
@@ -622,18 +612,18 @@ namespace UserModule_SELNEMEX
             
             // The module's single text output sits at index 0 of the string-output list. Every
             // text the handlers send goes out through this one signal.
-            SERIAL_COMMAND = new Crestron.Logos.SplusObjects.StringOutput( 0, this );
-            m_StringOutputList.Add( 0, SERIAL_COMMAND );
+            SERIAL_COMMAND = new Crestron.Logos.SplusObjects.StringOutput( SERIAL_COMMAND__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SERIAL_COMMAND__AnalogSerialOutput__, SERIAL_COMMAND );
             
             // Text parameter registered at index 10 of the parameter list. Parameters are read,
             // not pushed, so no handler is attached to it.
-            USERNAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( 10, this );
-            m_ParameterList.Add( 10, USERNAME__DOLLAR__ );
+            USERNAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( USERNAME__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( USERNAME__DOLLAR____Parameter__, USERNAME__DOLLAR__ );
             
             // Second text parameter, at index 11, right after USERNAME__DOLLAR__; like that one,
             // it gets no change handler.
-            PASSWORD__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( 11, this );
-            m_ParameterList.Add( 11, PASSWORD__DOLLAR__ );
+            PASSWORD__DOLLAR__ = new Crestron.Logos.SplusObjects.StringParameter( PASSWORD__DOLLAR____Parameter__, this );
+            m_ParameterList.Add( PASSWORD__DOLLAR____Parameter__, PASSWORD__DOLLAR__ );
             
             
             // Handler wiring starts only after every input has been constructed; calling
