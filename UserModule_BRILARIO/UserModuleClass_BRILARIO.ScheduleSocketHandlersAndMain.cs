@@ -733,11 +733,11 @@ namespace UserModule_BRILARIO
                     CrestronString __SPLS_TMPVAR__TEMP_STR__1__ = new CrestronString( CrestronStringEncoding.eEncodingASCII, 16384, this );
                     
                     __context__.SourceCodeLine = 1254;
-                    __SPLS_TMPVAR__TEMP_STR__1__  .UpdateValue ( ((Crestron.Logos.SplusObjects.SocketInfo)( CLIENT ) ). SocketRxBuf   ) ; 
+                    __SPLS_TMPVAR__TEMP_STR__1__  .UpdateValue ( CLIENT . SocketRxBuf   ) ; 
                     __context__.SourceCodeLine = 1256;
                     Trace( "(SocketReceive): Receive buffer: {0}\r\n", __SPLS_TMPVAR__TEMP_STR__1__ ) ; 
                     __context__.SourceCodeLine = 1258;
-                    Functions.ClearBuffer (  ((Crestron.Logos.SplusObjects.SocketInfo)( CLIENT ) ). SocketRxBuf  ) ; 
+                    Functions.ClearBuffer (  CLIENT . SocketRxBuf  ) ; 
                     __context__.SourceCodeLine = 1259;
                     G_CONNECTIONSTATUS = (short) ( Functions.SocketDisconnectClient( CLIENT ) ) ; 
                     __context__.SourceCodeLine = 1261;

@@ -8,13 +8,8 @@ namespace UserModule_BRILARIO
     {
         private void SENDIPCOMMAND(SplusExecutionContext __context__, CrestronString CMD)
         {
-            ushort I = 0;
-            
             CrestronString STRQUERY;
             STRQUERY  = new CrestronString( 200, this );
-            
-            CrestronString STRDATA;
-            STRDATA  = new CrestronString( 200, this );
             
             CrestronString HTTPDATA;
             HTTPDATA  = new CrestronString( 200, this );
@@ -31,9 +26,9 @@ namespace UserModule_BRILARIO
             __context__.SourceCodeLine = 315;
             G_CONNECTIONSTATUS = (short) ( Functions.SocketConnectClient( CLIENT , DEVICE_IP__DOLLAR__ , (ushort)( HTTPPORT ) , (ushort)( 0 ) ) ) ;
             __context__.SourceCodeLine = 317;
-            Trace( "(SendIPCOMMAND: Connection Status: {0:d}\r\n", (object)(G_CONNECTIONSTATUS)) ;
+            Trace( "(SendIPCOMMAND: Connection Status: {0:d}\r\n", G_CONNECTIONSTATUS) ;
             __context__.SourceCodeLine = 321;
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( Functions.BoolToInt ( 1 == Functions.BoolToInt ( G_SOCKETSTATUS != 2 ) ) ) && Functions.TestForTrue  ( Functions.BoolToInt ( 1 == Functions.BoolToInt ( EXITINDEX < 10 ) )))) ) ) 
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( Functions.BoolToInt( G_SOCKETSTATUS != 2 ) ) && Functions.TestForTrue( Functions.BoolToInt( EXITINDEX < 10 ) ) ) ) )) 
                 {
                 __context__.SourceCodeLine = 322;
                 Functions.Delay (  (int) ( 20 ) ) ; 
@@ -49,7 +44,7 @@ namespace UserModule_BRILARIO
             __context__.SourceCodeLine = 328;
             RESPONSE = (short) ( Functions.SocketSend( CLIENT , HTTPDATA ) ) ; 
             __context__.SourceCodeLine = 333;
-            Trace( "(SendIPCommand): Socket Send Response: {0:d}", (object)(RESPONSE)) ;
+            Trace( "(SendIPCommand): Socket Send Response: {0:d}", RESPONSE) ;
             __context__.SourceCodeLine = 337;
             Functions.Delay (  (int) ( 100 ) ) ; 
             

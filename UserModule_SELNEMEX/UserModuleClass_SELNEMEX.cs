@@ -373,7 +373,7 @@ namespace UserModule_SELNEMEX
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
             __context__.SourceCodeLine = 352;
-            SENDSERIALCOMMAND (  __context__ , ( CrestronString  )"menu") ; 
+            SENDSERIALCOMMAND (  __context__ , "menu") ; 
             
         }
         catch(System.Exception __e__) { ObjectCatchHandler(__e__); }

@@ -684,16 +684,16 @@ public override object FunctionMain (  object __obj__ )
         __context__.SourceCodeLine = 468;
         Trace( "Connection Method {0:d}" , (short)( CONNECTION_METHOD.Value )) ; 
         __context__.SourceCodeLine = 471;
-        MakeString ( (CrestronString)URLIMAGE , "http://{0}:{1:d}/wps-cgi/image.cgi?camera={2}&StreamNum={3}&resolution=640x360&username={4}&password={5}", DEVICE_IP__DOLLAR__ , (short)( HTTP_PORT.Value ), CAMERA_NUM__DOLLAR__ , STREAM_NUM__DOLLAR__ , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
+        MakeString ( URLIMAGE , "http://{0}:{1:d}/wps-cgi/image.cgi?camera={2}&StreamNum={3}&resolution=640x360&username={4}&password={5}", DEVICE_IP__DOLLAR__ , (short)( HTTP_PORT.Value ), CAMERA_NUM__DOLLAR__ , STREAM_NUM__DOLLAR__ , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
         __context__.SourceCodeLine = 472;
-        MakeString ( (CrestronString)URLVIDEO , "http://{0}:{1:d}/wps-cgi/video.cgi?camera={2}&StreamNum={3}&resolution=640x360&format=MPEG&username={4}&password={5}", DEVICE_IP__DOLLAR__ , (short)( HTTP_PORT.Value ), CAMERA_NUM__DOLLAR__ , STREAM_NUM__DOLLAR__ , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
+        MakeString ( URLVIDEO , "http://{0}:{1:d}/wps-cgi/video.cgi?camera={2}&StreamNum={3}&resolution=640x360&format=MPEG&username={4}&password={5}", DEVICE_IP__DOLLAR__ , (short)( HTTP_PORT.Value ), CAMERA_NUM__DOLLAR__ , STREAM_NUM__DOLLAR__ , USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ ) ; 
         __context__.SourceCodeLine = 474;
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (CONNECTION_METHOD  .Value == 0) )) ) 
             { 
             __context__.SourceCodeLine = 475;
-            MakeString ( (CrestronString)URLH264MAINSTREAM , "rtsp://{0}:{1}@{2}:{3:d}/Streaming/channels/1", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ , DEVICE_IP__DOLLAR__ , (short)( H264_PORT.Value )) ; 
+            MakeString ( URLH264MAINSTREAM , "rtsp://{0}:{1}@{2}:{3:d}/Streaming/channels/1", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ , DEVICE_IP__DOLLAR__ , (short)( H264_PORT.Value )) ; 
             __context__.SourceCodeLine = 476;
-            MakeString ( (CrestronString)URLH264SUBSTREAM , "rtsp://{0}:{1}@{2}:{3:d}/Streaming/channels/2", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ , DEVICE_IP__DOLLAR__ , (short)( H264_PORT.Value )) ; 
+            MakeString ( URLH264SUBSTREAM , "rtsp://{0}:{1}@{2}:{3:d}/Streaming/channels/2", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ , DEVICE_IP__DOLLAR__ , (short)( H264_PORT.Value )) ; 
             } 
         
         else 
@@ -702,9 +702,9 @@ public override object FunctionMain (  object __obj__ )
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (CONNECTION_METHOD  .Value == 1) )) ) 
                 { 
                 __context__.SourceCodeLine = 478;
-                MakeString ( (CrestronString)URLH264MAINSTREAM , "rtsp://{0}:{1}@{2}:{3:d}/Streaming/channels/{4}01", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ , DEVICE_IP__DOLLAR__ , (short)( H264_PORT.Value ), CAMERA_NUM__DOLLAR__ ) ; 
+                MakeString ( URLH264MAINSTREAM , "rtsp://{0}:{1}@{2}:{3:d}/Streaming/channels/{4}01", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ , DEVICE_IP__DOLLAR__ , (short)( H264_PORT.Value ), CAMERA_NUM__DOLLAR__ ) ; 
                 __context__.SourceCodeLine = 479;
-                MakeString ( (CrestronString)URLH264SUBSTREAM , "rtsp://{0}:{1}@{2}:{3:d}/Streaming/channels/{4}02", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ , DEVICE_IP__DOLLAR__ , (short)( H264_PORT.Value ), CAMERA_NUM__DOLLAR__ ) ; 
+                MakeString ( URLH264SUBSTREAM , "rtsp://{0}:{1}@{2}:{3:d}/Streaming/channels/{4}02", USERNAME__DOLLAR__ , PASSWORD__DOLLAR__ , DEVICE_IP__DOLLAR__ , (short)( H264_PORT.Value ), CAMERA_NUM__DOLLAR__ ) ; 
                 } 
             
             }
