@@ -11,10 +11,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_ALL_OnPush_135(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1046;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_all") ; 
                     
@@ -22,7 +22,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -31,10 +31,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_1_OnPush_136(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1051;
                     /* RECORDSCHEDULE_DIS_1 */
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_1") ; 
@@ -43,7 +43,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -52,10 +52,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_1_OnPush_137(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1056;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_1") ; 
                     
@@ -63,7 +63,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -72,10 +72,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_2_OnPush_138(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1061;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_2") ; 
                     
@@ -83,7 +83,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -92,10 +92,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_2_OnPush_139(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1066;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_2") ; 
                     
@@ -103,7 +103,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -112,10 +112,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_3_OnPush_140(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1071;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_3") ; 
                     
@@ -123,7 +123,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -132,10 +132,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_3_OnPush_141(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1076;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_3") ; 
                     
@@ -143,7 +143,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -152,10 +152,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_4_OnPush_142(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1081;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_4") ; 
                     
@@ -163,7 +163,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -172,10 +172,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_4_OnPush_143(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1086;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_4") ; 
                     
@@ -183,7 +183,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -192,10 +192,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_5_OnPush_144(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1091;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_5") ; 
                     
@@ -203,7 +203,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -212,10 +212,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_5_OnPush_145(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1096;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_5") ; 
                     
@@ -223,7 +223,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -232,10 +232,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_6_OnPush_146(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1101;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_6") ; 
                     
@@ -243,7 +243,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -252,10 +252,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_6_OnPush_147(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1106;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_6") ; 
                     
@@ -263,7 +263,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -272,10 +272,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_7_OnPush_148(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1111;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_7") ; 
                     
@@ -283,7 +283,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -292,10 +292,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_7_OnPush_149(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1116;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_7") ; 
                     
@@ -303,7 +303,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -312,10 +312,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_8_OnPush_150(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1121;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_8") ; 
                     
@@ -323,7 +323,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -332,10 +332,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_8_OnPush_151(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1126;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_8") ; 
                     
@@ -343,7 +343,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -352,10 +352,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_9_OnPush_152(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1131;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_9") ; 
                     
@@ -363,7 +363,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -372,10 +372,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_9_OnPush_153(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1136;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_9") ; 
                     
@@ -383,7 +383,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -392,10 +392,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_10_OnPush_154(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1141;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_10") ; 
                     
@@ -403,7 +403,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -412,10 +412,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_10_OnPush_155(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1146;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_10") ; 
                     
@@ -423,7 +423,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -432,10 +432,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_11_OnPush_156(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1151;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_11") ; 
                     
@@ -443,7 +443,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -452,10 +452,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_11_OnPush_157(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1156;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_11") ; 
                     
@@ -463,7 +463,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -472,10 +472,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_12_OnPush_158(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1161;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_12") ; 
                     
@@ -483,7 +483,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -492,10 +492,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_12_OnPush_159(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1166;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_12") ; 
                     
@@ -503,7 +503,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -512,10 +512,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_13_OnPush_160(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1171;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_13") ; 
                     
@@ -523,7 +523,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -532,10 +532,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_13_OnPush_161(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1176;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_13") ; 
                     
@@ -543,7 +543,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -552,10 +552,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_14_OnPush_162(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1181;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_14") ; 
                     
@@ -563,7 +563,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -572,10 +572,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_14_OnPush_163(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1186;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_14") ; 
                     
@@ -583,7 +583,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -592,10 +592,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_15_OnPush_164(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1191;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_15") ; 
                     
@@ -603,7 +603,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -612,10 +612,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_15_OnPush_165(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1196;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_15") ; 
                     
@@ -623,7 +623,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -632,10 +632,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_DIS_16_OnPush_166(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1201;
                     SENDIPCOMMAND (  __context__  , "recordschedule_dis_16") ; 
                     
@@ -643,7 +643,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -652,10 +652,10 @@ namespace UserModule_BRILARIO
         
         private object RECORDSCHEDULE_EN_16_OnPush_167(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     __context__.SourceCodeLine = 1206;
                     SENDIPCOMMAND (  __context__  , "recordschedule_en_16") ; 
                     
@@ -663,7 +663,7 @@ namespace UserModule_BRILARIO
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
@@ -672,16 +672,16 @@ namespace UserModule_BRILARIO
         
         private object MENU_OnRelease_168(Object __EventInfo__)
         
-            { SignalEventArgs Data = (SignalEventArgs)__EventInfo__;
+            { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
                 try
                 {
-                    SplusExecutionContext __context__ = SplusThreadStartCode(Data);
+                    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                     
                 
                     
                 }
                 catch(Exception e) {ObjectCatchHandler(e);}
-                finally { ObjectFinallyHandler( Data); }
+                finally { ObjectFinallyHandler( __SignalEventArg__); }
                 return this;
                 
             }
