@@ -70,7 +70,7 @@ namespace UserModule_SELNEMEX
                 #region FUNCTION CODE
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
-                // For the motion disable handlers shown, the value traces as 682 plus ten times
+                // For the motion disable handlers, the value traces as 682 plus ten times
                 // the channel: for channel 15 that is 682 + 150 = 832.
                 __context__.SourceCodeLine = 832;
                 SENDSERIALCOMMAND (  __context__ , "sendmotionemail_dis_15") ; 
@@ -345,7 +345,7 @@ namespace UserModule_SELNEMEX
 
         /// <summary>
         /// Alarm disable for channel 4, value 852 + 40 = 892. The send is the only side effect,
-        /// because no field or output in the shown code is set.
+        /// because no field or output is set.
         /// </summary>
         object SENDALARMEMAIL_DIS_4_OnPush_108(Object __EventInfo__)
         
